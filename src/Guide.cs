@@ -3,8 +3,11 @@ using UnityEngine.UI;
 using UnityEngine.SceneManagement;
 using UnityEngine.EventSystems;
 
-public partial class Guide : MonoBehaviour
+public partial class Guide : MonoBehaviour, IDragHandler
 {
+    public Sprite[] BtnSprites;
+    Image m_Image;
+
     // Start is called before the first frame update
     void Start()
     {   // Button默认样子位BtnSprites0

@@ -3,7 +3,7 @@ using UnityEngine.UI;
 using UnityEngine.SceneManagement;
 using UnityEngine.EventSystems;
 
-public partial class Guide : MonoBehaviour, IDragHandler
+public class Guide : MonoBehaviour, IDragHandler
 {
     public Sprite[] BtnSprites;
     Image m_Image;

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class Mouse : MonoBehaviour
+public class Mouse : MonoBehaviour
 {
     public Sprite[] BtnSprites;
     SpriteRenderer BtnSpriteR;
